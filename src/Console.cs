@@ -19,11 +19,7 @@ namespace belrador
 
         public static nint GetHWND()
         {
-            nint hWND;
-
-            hWND = new IntPtr((void*)DebugConsoleApi.getWndHandle((global::iris.wx.CConsole*)m_pConsole));
-
-            return hWND;
+            return new IntPtr((void*)DebugConsoleApi.getWndHandle((global::iris.wx.CConsole*)m_pConsole));
         }
 
         /// <summary>
